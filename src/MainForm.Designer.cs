@@ -446,6 +446,8 @@ namespace L102_Config
             // 
             // sttStrip
             // 
+            this.sttStrip.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.tssTip});
             this.sttStrip.Location = new System.Drawing.Point(0, 634);
             this.sttStrip.Name = "sttStrip";
             this.sttStrip.Size = new System.Drawing.Size(852, 22);

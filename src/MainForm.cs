@@ -993,12 +993,12 @@ namespace L102_Config
                 }
                 else
                 {
-                    // A wrong or unanswered password sends the scan back to login. baudIndex is
-                    // set to Count so the decrement below lands on the last baud entry, Count - 1,
-                    // and the scan restarts from the highest rate.
+                    // A wrong or unanswered password fails this port, as a port that will not
+                    // open does: baudIndex is set to 0 so the decrement below goes below 0 and
+                    // the scan closes the port and moves on to the next one.
                     if (cmdList == CmdListEnum.cmdPWD)
                     {
-                        baudIndex = cbb_comm_baud.Items.Count;
+                        baudIndex = 0;
                         cmdList = CmdListEnum.cmdLGN;
                     }
                     if (cmdList == CmdListEnum.cmdLGN)

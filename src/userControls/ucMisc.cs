@@ -1,0 +1,19 @@
+using System;
+using System.Windows.Forms;
+
+namespace L102_Config.Src.userControls
+{
+    public partial class ucMisc : UserControl
+    {
+        MainForm m_MainForm;
+        public ucMisc(MainForm mainForm)
+        {
+            m_MainForm = mainForm;
+            this.Dock = DockStyle.Fill;
+        }
+        public void ReadAll() { }
+        public void StopReadWrite() { }
+        public void ClearAllData() { }
+        public Boolean ReceivedUartData(string rcv) { return true; }
+    }
+}
