@@ -1063,7 +1063,6 @@ namespace L102_Config.Src.userControls
 			this.gpb_user_cmd_mask.Controls.Add(this.ckb_cfg19);
 			this.gpb_user_cmd_mask.Controls.Add(this.ckb_cfg17);
 			this.gpb_user_cmd_mask.Controls.Add(this.ckb_cfg59);
-			this.gpb_user_cmd_mask.Enabled = false;
 			this.gpb_user_cmd_mask.ForeColor = System.Drawing.Color.Blue;
 			this.gpb_user_cmd_mask.Location = new System.Drawing.Point(11, 33);
 			this.gpb_user_cmd_mask.Name = "gpb_user_cmd_mask";
