@@ -2,6 +2,7 @@
 // links its slave side under a COM name in the current folder (Mono opens "COM9" as that path),
 // and answers the configuration protocol from one in-memory table of settings that starts at the
 // device's defaults: a read returns the table, a write changes it, rfd restores the defaults.
+// The actual date (ADT) comes from the clock.
 using System;
 using System.Collections.Generic;
 using System.Runtime.InteropServices;
@@ -45,7 +46,7 @@ namespace L102_Config.Stubs
             { "BTE", "0" }, { "BIL", "0;30" }, { "BPR", "1" },
             // Misc
             { "MTP", "STM32F103" }, { "MSN", "0123456789AB" }, { "IML", "861234567890123" },
-            { "IMS", "460001234567890" }, { "GRC", "23" }, { "ADT", "2026-12-14 09:00:00" },
+            { "IMS", "460001234567890" }, { "GRC", "23" },
         };
 
         readonly Dictionary<string, string> table = new Dictionary<string, string>();
@@ -81,7 +82,7 @@ namespace L102_Config.Stubs
         public string this[string tag]
         {
             get { lock (table) { string v; return table.TryGetValue(tag, out v) ? v : null; } }
-            set { lock (table) { table[tag] = value; } }
+            set { lock (table) { if (value == null) table.Remove(tag); else table[tag] = value; } }
         }
 
         /// <summary>Every line the device has received, passwords and commands, in order.</summary>
@@ -169,6 +170,7 @@ namespace L102_Config.Stubs
             if (!commandMode) return;
             if (cmd == "rfd") { ResetToDefaults(); Reply("RFD"); return; }
             if (cmd == "rst") { Reply("RST"); return; }
+            if (cmd == "ADT") { Reply("ADT:" + DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss")); return; }
             int sep = cmd.IndexOf(';');
             string tag = sep < 0 ? cmd : cmd.Substring(0, sep);
             lock (table)

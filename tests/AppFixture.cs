@@ -109,9 +109,17 @@ namespace L102_Config.Tests
         /// <summary>Waits until neither MainForm nor a page holds the port busy.</summary>
         public void WaitIdle()
         {
-            Thread.Sleep(100);
-            Assert.True(WaitFor(() => !MainForm.bComPortBusy, 15000), "the port stays busy");
-            Thread.Sleep(100);
+            // MainForm frees the port for a moment between its own sequence and the page's read,
+            // so the port must stay free over a few checks.
+            Assert.True(WaitFor(() =>
+            {
+                for (int i = 0; i < 5; i++)
+                {
+                    if (MainForm.bComPortBusy) return false;
+                    Thread.Sleep(40);
+                }
+                return true;
+            }, 15000), "the port stays busy");
         }
 
         public void Connect(string role = "rdb_comm_user", string password = "", bool auto = false)

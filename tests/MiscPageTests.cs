@@ -1,8 +1,6 @@
-using System.Collections.Generic;
+using System;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
-using L102_Config.Stubs;
 using Xunit;
 
 namespace L102_Config.Tests
@@ -27,20 +25,20 @@ namespace L102_Config.Tests
         {
             app.ConnectAndWait();
             app.SelectTab(8);
-            Assert.Equal(Tags.Select(t => app.Device[t]).ToArray(), Texts());
+            string[] texts = Texts();
+            Assert.Equal(Tags.Take(5).Select(t => app.Device[t]).ToArray(), texts.Take(5).ToArray());
+            Assert.StartsWith(DateTime.Now.ToString("yyyy-MM-dd"), texts[5]);
         }
 
         [Fact]
         public void UnansweredTagIsMarkedFailedWhileTheOthersFill()
         {
             // The stand-in answers "Command error" for a tag it does not hold; Fresh restores it.
-            var table = (Dictionary<string, string>)typeof(L102Device)
-                .GetField("table", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(app.Device);
-            lock (table) { table.Remove("IMS"); }
+            app.Device["IMS"] = null;
             app.ConnectAndWait();
             app.SelectTab(8);
             Assert.Equal(3, app.Device.Received.Count(l => l == "IMS"));
-            Assert.Equal(new[] { "STM32F103", "0123456789AB", "861234567890123", "", "23", "2026-12-14 09:00:00" }, Texts());
+            Assert.Equal(new[] { "STM32F103", "0123456789AB", "861234567890123", "", "23" }, Texts().Take(5).ToArray());
             Assert.False(app.UI(() => app.Ctl<TextBox>("txt_imsi", "tabPage11").Enabled));
             Assert.True(app.UI(() => app.Ctl<PictureBox>("ptb_imsi", "tabPage11").Visible
                 && !app.Ctl<PictureBox>("ptb_imei", "tabPage11").Visible));

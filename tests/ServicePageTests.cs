@@ -16,16 +16,6 @@ namespace L102_Config.Tests
             app.Fresh();
         }
 
-        /// <summary>
-        /// ConnectAndWait can return in the gap between the login sequence freeing the port and
-        /// the Service page's read taking it, so wait once more for that read to end.
-        /// </summary>
-        void ConnectAndRead(string password = "")
-        {
-            app.ConnectAndWait(password: password);
-            app.WaitIdle();
-        }
-
         string Pwd() { return app.Ctl<TextBox>("txt_user_pwd", "tabPage1").Text; }
         CheckBox Ckb(string tag) { return app.Ctl<CheckBox>("ckb_" + tag, "tabPage1"); }
 
@@ -34,7 +24,7 @@ namespace L102_Config.Tests
         {
             app.Device["UPW"] = "87654321";
             app.Device["DUM"] = "1"; app.Device["DNU"] = "1"; app.Device["WKU"] = "0"; app.Device["TRS"] = "1";
-            ConnectAndRead("87654321");                 // connecting reads the Service tab
+            app.ConnectAndWait(password: "87654321");                 // connecting reads the Service tab
             Assert.Equal("87654321", Pwd());
             Assert.Equal(new[] { true, false, true, false, false, true },
                 app.UI(() => OnOff.Select(t => Ckb(t).Checked).ToArray()));
@@ -43,7 +33,7 @@ namespace L102_Config.Tests
         [Fact]
         public void WriteSendsOnlyTheChangedValuesAndTheNewPasswordLogsIn()
         {
-            ConnectAndRead();
+            app.ConnectAndWait();
             app.Device.ClearReceived();
             app.UI(() => { app.Ctl<TextBox>("txt_user_pwd", "tabPage1").Text = "5678"; Ckb("wku").Checked = false; });
             app.Click("btn_write", "tabPage1");
@@ -52,14 +42,14 @@ namespace L102_Config.Tests
             Assert.Equal("5678", app.Device["UPW"]);
             Assert.Equal("0", app.Device["WKU"]);
             app.Disconnect();
-            ConnectAndRead("5678");
+            app.ConnectAndWait(password: "5678");
             Assert.Equal("5678", Pwd());
         }
 
         [Fact]
         public void InvalidUserPasswordIsRefusedAndNothingSent()
         {
-            ConnectAndRead();
+            app.ConnectAndWait();
             app.Device.ClearReceived();
             app.UI(() => app.Ctl<TextBox>("txt_user_pwd", "tabPage1").Text = "12a4");
             app.Click("btn_write", "tabPage1");
@@ -74,7 +64,7 @@ namespace L102_Config.Tests
         {
             app.Device["UPW"] = "12ab";                  // a password the device takes, but not 4..16 digits
             app.Device["PDS"] = "2";
-            ConnectAndRead("12ab");
+            app.ConnectAndWait(password: "12ab");
             Assert.Equal(3, app.Device.Received.Count(l => l == "UPW"));
             Assert.Equal(3, app.Device.Received.Count(l => l == "PDS"));
             Assert.False(app.UI(() => app.Ctl<TextBox>("txt_user_pwd", "tabPage1").Enabled));
