@@ -408,6 +408,83 @@ namespace L102_Config.Src.userControls
             EditEn = en;
         }
 
+        /// <summary>
+        /// Called with one reply line. It returns true when the line is handled or ignored and
+        /// false when a recognised reply fails validation. A failed reply leaves rcvOK false, so
+        /// the command is retried after the timeout.
+        /// </summary>
+        public bool ReceivedUartData(string rcv)
+        {
+            if (rcv == null || rcv.Length == 0)
+            {
+                return true;
+            }
+            if (rcv.Contains("Command error"))
+            {
+                rcvERR = true;
+                return true;
+            }
+
+            String cmpTmp = "";
+
+            cmpTmp = GeoFenceCmdList[(int)GeoFenceListEnum.cmdGOE] + ":";
+            if (rcv.Contains(cmpTmp))
+            {
+                cmpTmp = rcv.Substring(rcv.LastIndexOf(cmpTmp) + cmpTmp.Length);
+                // One hex digit holds four fences, so the 32 fences allow at most 8 digits, and
+                // the parse in setCheckBoxMask cannot overflow.
+                if (cmpTmp.Length > ckbEnSize / 4 || !MainForm.IsXdigits(cmpTmp))
+                {
+                    return false;
+                }
+                setCheckBoxMask(ckbEnables, ckbEnSize, cmpTmp);
+                rcvOK = true;
+                return true;
+            }
+
+            // Only a reply for the fence in progress counts: "GOS2:..." while gosFenceId is 2. The
+            // text after the colon is kept for drawGeoFence.
+            cmpTmp = GeoFenceCmdList[(int)GeoFenceListEnum.cmdGOS] + gosFenceId.ToString() + ":";
+            if (gosReadParas != null && rcv.Contains(cmpTmp))
+            {
+                cmpTmp = rcv.Substring(rcv.LastIndexOf(cmpTmp) + cmpTmp.Length);
+                if (Writing)
+                {
+                    // Each write command gets one line, kept at the command's own index. The
+                    // header is answered by the fence as the device now holds it (count;type and,
+                    // for Round and Rect, its 3 or 4 values), a point by count;i;values, and a
+                    // delete by "0".
+                    gosReadParas[gosWriteCmdsId] = cmpTmp;
+                    rcvOK = true;
+                    return true;
+                }
+                // A read is answered by count;type;values for Round and Rect. A Polygon answers
+                // count;type and then one count;i;lat;lng line per point, so the list grows to
+                // hold those lines and the read counts as answered once every entry is filled.
+                int id = Array.IndexOf(gosReadParas, null);
+                if (id < 0)
+                {
+                    return false;
+                }
+                gosReadParas[id] = cmpTmp;
+                if (id == 0)
+                {
+                    String[] strVals = cmpTmp.Split(';');
+                    if (strVals[0].Length <= 2 && MainForm.IsDigits(strVals[0]))
+                    {
+                        int no = Convert.ToInt16(strVals[0]);
+                        if (no > 2 && no <= MAX_POINT)
+                        {
+                            Array.Resize(ref gosReadParas, no + 1);
+                        }
+                    }
+                }
+                rcvOK = (Array.IndexOf(gosReadParas, null) < 0);
+                return true;
+            }
+            return false;
+        }
+
         private bool CheckSettedDataFormat(int page)
         {
             if (page == 1)
@@ -830,6 +907,35 @@ namespace L102_Config.Src.userControls
             Writing = true;
             cmdTimes = 0;
             WriteCommand(cmdList);
+        }
+
+        /// <summary>
+        /// Queues the GOS commands that store the shape from the map's saveGeofence():
+        /// "lat@lng;radius" for Round, "lat@lng;lat@lng" for Rect and "lat@lng;lat@lng;..." for
+        /// Polygon, the form showGeofence takes. The header "GOSn;count;type" goes first, then one
+        /// "GOSn;count;i;values" per point; a Round's centre is point 0 and its radius point 1.
+        /// Every command carries the count, so the device tells a header (two fields) from a
+        /// Round's radius (three) and from a delete ("GOSn;0").
+        /// </summary>
+        private void setGeoFence(int no, int type, string sendStr)
+        {
+            String[] points = sendStr.Split(';');
+            // Round is the one shape whose second entry is a radius and not a lat@lng pair.
+            int count = (points.GetLength(0) == 2 && !points[1].Contains("@")) ? 1 : points.GetLength(0);
+            String cmd = GeoFenceCmdList[(int)GeoFenceListEnum.cmdGOS] + no.ToString() + ";" + count.ToString();
+
+            clearGosCmds();
+            gosWriteCmds = new String[points.GetLength(0) + 1];
+            gosReadParas = new String[gosWriteCmds.GetLength(0)];
+
+            gosWriteCmdsId = 0;
+            gosFenceId = no;
+            // The type is sent as hex, as drawGeoFence parses it back, so In goes out as 4001.
+            gosWriteCmds[0] = cmd + ";" + type.ToString("X");
+            for (int i = 0; i < points.GetLength(0); i++)
+            {
+                gosWriteCmds[i + 1] = cmd + ";" + i.ToString() + ";" + points[i].Replace("@", ";");
+            }
         }
 
         /// <summary>
