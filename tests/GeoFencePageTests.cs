@@ -14,7 +14,11 @@ namespace L102_Config.Tests
         {
             this.app = app;
             app.Fresh();
-            app.UI(() => app.Ctl<TabControl>("tabControl1", Tab).SelectedIndex = 0);
+            app.UI(() =>
+            {
+                app.Ctl<TabControl>("tabControl1", Tab).SelectedIndex = 0;
+                app.Ctl<ComboBox>("cbb_fence_no", Tab).SelectedIndex = -1;
+            });
         }
 
         CheckBox Fence(int no)
@@ -93,6 +97,22 @@ namespace L102_Config.Tests
             }
             app.WaitIdle();
             Assert.Empty(app.Device.Received);
+        }
+
+        [Fact]
+        public void DeleteSendsTheChosenFencesDeleteCommand()
+        {
+            app.ConnectAndWait();
+            app.SelectTab(3);
+            app.UI(() => app.Ctl<TabControl>("tabControl1", Tab).SelectedIndex = 1);
+            app.WaitIdle();
+            app.UI(() => app.Ctl<ComboBox>("cbb_fence_no", Tab).SelectedIndex = 2);
+            app.WaitIdle();
+            Assert.Contains("GOS2", app.Device.Received);
+            app.Device.ClearReceived();
+            app.Click("btn_fence_del", Tab);
+            app.WaitIdle();
+            Assert.Contains("GOS2;0", app.Device.Received);
         }
     }
 }

@@ -655,8 +655,9 @@ namespace L102_Config.Src.userControls
             String sendStr = GeoFenceCmdList[(int)list];
 
             // In a write, commands without a pending change become empty. The empty command skips
-            // them but still keeps the sequence moving.
-            if (Writing)
+            // them but still keeps the sequence moving. The GOS commands queued by the Setting
+            // tab's Write and Delete are always sent.
+            if (Writing && list != GeoFenceListEnum.cmdGOS)
             {
                 if (getParaChangedFlag(list))
                 {
