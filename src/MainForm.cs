@@ -397,8 +397,8 @@ namespace L102_Config
                 HWID = GetHardWareIdFromPortName(cbb_comm_port.Text);
                 // Two USB VID/PID pairs mark the port as a USB device, which makes the auto scan
                 // skip trying other baud rates on it.
-                if ((HWID.ToUpper().Contains("VID_B0EC") && HWID.ToUpper().Contains("PID_9742"))
-                    || (HWID.ToUpper().Contains("VID_0483") && HWID.ToUpper().Contains("PID_5740")))
+                if (HWID != null && ((HWID.ToUpper().Contains("VID_B0EC") && HWID.ToUpper().Contains("PID_9742"))
+                    || (HWID.ToUpper().Contains("VID_0483") && HWID.ToUpper().Contains("PID_5740"))))
                 {
                     IsUsbDevice = true;
                 }
@@ -529,9 +529,9 @@ namespace L102_Config
             timerCmdWait.Enabled = true;
             if (cmd != "")
             {
-                serialPortWrite(cmd);
                 rcvOK = false;
                 rcvERR = false;
+                serialPortWrite(cmd);
             }
             else
             {
@@ -1039,8 +1039,8 @@ namespace L102_Config
                                         serialPort.BaudRate = Convert.ToInt32(cbb_comm_baud.Text);
                                         serialPort.Open();
                                         string HWID = GetHardWareIdFromPortName(cbb_comm_port.Text);
-                                        if ((HWID.ToUpper().Contains("VID_B0EC") && HWID.ToUpper().Contains("PID_9742"))
-                                            || (HWID.ToUpper().Contains("VID_0483") && HWID.ToUpper().Contains("PID_5740")))
+                                        if (HWID != null && ((HWID.ToUpper().Contains("VID_B0EC") && HWID.ToUpper().Contains("PID_9742"))
+                                            || (HWID.ToUpper().Contains("VID_0483") && HWID.ToUpper().Contains("PID_5740"))))
                                         {
                                             IsUsbDevice = true;
                                         }
@@ -1237,7 +1237,7 @@ namespace L102_Config
             {
                 // DIGCF_PRESENT | DIGCF_ALLCLASSES
                 IntPtr hdi = HardWareOperation.SetupDiGetClassDevs(ref g, strTmp, System.IntPtr.Zero, 6u);
-                if (hdi.ToInt32() == HardWareOperation.INVALID_HANDLE_VALUE)
+                if (hdi.ToInt64() == HardWareOperation.INVALID_HANDLE_VALUE)
                 {
                     throw new Exception("There is no device.");
                 }
@@ -1249,9 +1249,10 @@ namespace L102_Config
                 da.classGuid = System.Guid.Empty;
                 da.reserved = UIntPtr.Zero;
                 UInt32 index;
-                // The same buffer is reused for each property read. After the loop it holds the
-                // last value written into it.
+                // The same buffer is reused for each property read. Only the hardware ID of the
+                // port's own device is returned; a port that no device names gets "".
                 StringBuilder sb = new StringBuilder(1000);
+                string hardwareId = "";
                 for (index = 0; HardWareOperation.SetupDiEnumDeviceInfo(hdi, index, da) ; index++)
                 {
                     HardWareOperation.SetupDiGetDeviceRegistryProperty(hdi, da, HardWareOperation.SPDRP_CLASS, 0, sb, (uint)sb.Capacity, System.IntPtr.Zero);
@@ -1263,11 +1264,12 @@ namespace L102_Config
                     if (sb.ToString().ToLower().Contains("(" + portName.ToLower() + ")"))
                     {
                         HardWareOperation.SetupDiGetDeviceRegistryProperty(hdi, da, HardWareOperation.SPDRP_HARDWAREID, 0, sb, (uint)sb.Capacity, System.IntPtr.Zero);
+                        hardwareId = sb.ToString();
                         break;
                     }
                 }
                 HardWareOperation.SetupDiDestroyDeviceInfoList(hdi);
-                return sb.ToString();
+                return hardwareId;
             }
             catch (Exception ex)
             {
@@ -1375,7 +1377,7 @@ namespace L102_Config
                     {
                         bool bFound = false;
                         string hardId = GetHardWareIdFromPortName(serialPort.PortName);
-                        if (hardId.ToUpper().Contains("USB"))
+                        if (hardId != null && hardId.ToUpper().Contains("USB"))
                         {
                             if (hardId.ToUpper().Contains("VID") && hardId.ToUpper().Contains("PID"))
                             {

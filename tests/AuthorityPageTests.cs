@@ -51,6 +51,24 @@ namespace L102_Config.Tests
         }
 
         [Fact]
+        public void AMaskReadAfterAFailedOneReplacesTheBoxes()
+        {
+            app.Device["UCM"] = "5";
+            app.ConnectAndWait("rdb_comm_admin");
+            app.SelectTab(2);
+            app.Device["UCM"] = "X";
+            app.SelectTab(0);
+            app.SelectTab(2);
+            Assert.False(app.Ctl<GroupBox>("gpb_user_cmd_mask", Tab).Enabled);
+            app.Device["UCM"] = "2";
+            app.SelectTab(0);
+            app.SelectTab(2);
+            Assert.True(app.Ctl<GroupBox>("gpb_user_cmd_mask", Tab).Enabled);
+            Assert.False(app.Ctl<CheckBox>("ckb_cfg0", Tab).Checked);
+            Assert.True(app.Ctl<CheckBox>("ckb_cfg1", Tab).Checked);
+        }
+
+        [Fact]
         public void AManagerPasswordOfThreeDigitsIsRefused()
         {
             app.ConnectAndWait("rdb_comm_admin");

@@ -79,6 +79,12 @@ namespace L102_Config.Tests
             Assert.Equal(3, app.Device.Received.Count(l => l == "GOE"));
             Assert.False(app.Ctl<GroupBox>("grp_gence_en", Tab).Enabled);
             Assert.DoesNotContain(true, Fences());
+
+            app.Device["GOE"] = "1";
+            app.SelectTab(0);
+            app.SelectTab(3);
+            Assert.True(app.Ctl<GroupBox>("grp_gence_en", Tab).Enabled);
+            Assert.True(Fences()[0]);
         }
 
         [Fact]

@@ -257,10 +257,10 @@ namespace L102_Config.Src.userControls
 		{
 			if (cmd != "")
 			{
-				m_MainForm.commWriteLine(cmd);
 				rcvOK = false;
 				rcvERR = false;
 				cmdNull = false;
+				m_MainForm.commWriteLine(cmd);
 			}
 			else
 			{
@@ -281,6 +281,12 @@ namespace L102_Config.Src.userControls
 			// as changed.
 			EditEn = false;
 			SetPtbVisible(false);
+			// A control that a failed read disabled is enabled again first, so that clearing and
+			// this read's reply reach its boxes; a read that fails again disables it once more.
+			for (AuthorityListEnum cmd = AuthorityListEnum.cmdMPW; cmd < AuthorityListEnum.cmdEND; cmd++)
+			{
+				OemCommandEnable(cmd, true);
+			}
 			ClearAllData();
 			/////////////////////////////////////////
 			clrParaChangedFlag();

@@ -184,10 +184,10 @@ namespace L102_Config.Src.userControls
         {
             if (cmd != "")
             {
-                m_MainForm.commWriteLine(cmd);
                 rcvOK = false;
                 rcvERR = false;
                 cmdNull = false;
+                m_MainForm.commWriteLine(cmd);
             }
             else
             {
@@ -221,6 +221,12 @@ namespace L102_Config.Src.userControls
             // checkboxes from being flagged as changes.
             EditEn = false;
             SetPtbVisible(selectIndex, false);
+            // A mask group that a failed read disabled is enabled again first, so that clearing and
+            // this read's reply reach its boxes; a read that fails again disables it once more.
+            if (selectIndex == 0)
+            {
+                OemCommandEnable(GeoFenceListEnum.cmdGOE, true);
+            }
             ClearAllData();
             clrParaChangedFlag();
 

@@ -51,9 +51,9 @@ namespace L102_Config.Src.userControls
 
         private void cmdWrite(string cmd)           //Send command
         {
-            m_MainForm.commWriteLine(cmd);
             rcvOK = false;
             rcvERR = false;
+            m_MainForm.commWriteLine(cmd);
             timerCmdWait.Enabled = true;            //Wait for response
         }
 

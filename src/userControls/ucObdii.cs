@@ -123,10 +123,10 @@ namespace L102_Config.Src.userControls
 		{
 			if (cmd != "")
 			{
-				m_MainForm.commWriteLine(cmd);
 				rcvOK = false;
 				rcvERR = false;
 				cmdNull = false;
+				m_MainForm.commWriteLine(cmd);
 			}
 			else
 			{

@@ -61,10 +61,10 @@ namespace L102_Config.Src.userControls
         {
             if (cmd != "")
             {
-                m_MainForm.commWriteLine(cmd);
                 rcvOK = false;
                 rcvERR = false;
                 cmdNull = false;
+                m_MainForm.commWriteLine(cmd);
             }
             else                                    //If command is NULL, then timeout immediately
             {
