@@ -397,8 +397,8 @@ namespace L102_Config
                 HWID = GetHardWareIdFromPortName(cbb_comm_port.Text);
                 // Two USB VID/PID pairs mark the port as a USB device, which makes the auto scan
                 // skip trying other baud rates on it.
-                if (HWID != null && ((HWID.ToUpper().Contains("VID_B0EC") && HWID.ToUpper().Contains("PID_9742"))
-                    || (HWID.ToUpper().Contains("VID_0483") && HWID.ToUpper().Contains("PID_5740"))))
+                if ((HWID.ToUpper().Contains("VID_B0EC") && HWID.ToUpper().Contains("PID_9742"))
+                    || (HWID.ToUpper().Contains("VID_0483") && HWID.ToUpper().Contains("PID_5740")))
                 {
                     IsUsbDevice = true;
                 }
@@ -1039,8 +1039,8 @@ namespace L102_Config
                                         serialPort.BaudRate = Convert.ToInt32(cbb_comm_baud.Text);
                                         serialPort.Open();
                                         string HWID = GetHardWareIdFromPortName(cbb_comm_port.Text);
-                                        if (HWID != null && ((HWID.ToUpper().Contains("VID_B0EC") && HWID.ToUpper().Contains("PID_9742"))
-                                            || (HWID.ToUpper().Contains("VID_0483") && HWID.ToUpper().Contains("PID_5740"))))
+                                        if ((HWID.ToUpper().Contains("VID_B0EC") && HWID.ToUpper().Contains("PID_9742"))
+                                            || (HWID.ToUpper().Contains("VID_0483") && HWID.ToUpper().Contains("PID_5740")))
                                         {
                                             IsUsbDevice = true;
                                         }
@@ -1226,8 +1226,8 @@ namespace L102_Config
 
         /// <summary>
         /// Looks up the PnP hardware ID of the device whose friendly name contains "(COMn)" for the
-        /// given port. Only devices of the "Ports" class are checked. It returns null after showing
-        /// the error if the device list cannot be opened.
+        /// given port. Only devices of the "Ports" class are checked. It returns "" after showing
+        /// the error if the device list cannot be opened, as it does for a port no device names.
         /// </summary>
         private string GetHardWareIdFromPortName(string portName)
         {
@@ -1274,7 +1274,7 @@ namespace L102_Config
             catch (Exception ex)
             {
                 AutoClosingMessageBox.Show(ex.Message);
-                return null;
+                return "";
             }
         }
 
@@ -1377,7 +1377,7 @@ namespace L102_Config
                     {
                         bool bFound = false;
                         string hardId = GetHardWareIdFromPortName(serialPort.PortName);
-                        if (hardId != null && hardId.ToUpper().Contains("USB"))
+                        if (hardId.ToUpper().Contains("USB"))
                         {
                             if (hardId.ToUpper().Contains("VID") && hardId.ToUpper().Contains("PID"))
                             {
