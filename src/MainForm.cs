@@ -254,17 +254,13 @@ namespace L102_Config
                 case CmdListEnum.cmdBAU:
                     if (rcv.Contains("BAU:"))
                     {
-                        string strTmp;
+                        // Only a reply with exactly two ';'-separated fields is accepted, and
+                        // only the first field is shown as the Bluetooth name.
+                        string[] sBaud = rcv.Substring(rcv.IndexOf(':') + 1).Split(';');
+                        if (sBaud.GetLength(0) == 2)
                         {
-                            strTmp = rcv.Substring(rcv.IndexOf(':') + 1);
-                            // Only a reply with exactly two ';'-separated fields is accepted, and
-                            // only the first field is shown as the Bluetooth name.
-                            string[] sBaud = strTmp.Split(';');
-                            if (sBaud.GetLength(0) == 2)
-                            {
-                                txt_info_bt_name.Invoke(new MethodInvoker(() => txt_info_bt_name.Text = sBaud[0]));
-                                rcvOK = true;
-                            }
+                            txt_info_bt_name.Invoke(new MethodInvoker(() => txt_info_bt_name.Text = sBaud[0]));
+                            rcvOK = true;
                         }
                     }
                     break;
@@ -618,24 +614,20 @@ namespace L102_Config
             switch (list)
             {
                 case CmdListEnum.cmdESC:
-                    byte[] arry1 = new byte[] { 0x1b, 0x1b, 0x1b };
-                    writeStr = System.Text.Encoding.Default.GetString(arry1);
+                    writeStr = System.Text.Encoding.Default.GetString(new byte[] { 0x1b, 0x1b, 0x1b });
                     break;
                 case CmdListEnum.cmdLGN:
                     if (rdb_comm_user.Checked)
                     {
-                        byte[] arry3 = new byte[] { 0x15, 0x15, 0x15 };
-                        writeStr = System.Text.Encoding.Default.GetString(arry3);
+                        writeStr = System.Text.Encoding.Default.GetString(new byte[] { 0x15, 0x15, 0x15 });
                     }
                     else if (rdb_comm_manger.Checked)
                     {
-                        byte[] arry3 = new byte[] { 0x0e, 0x0e, 0x0e };
-                        writeStr = System.Text.Encoding.Default.GetString(arry3);
+                        writeStr = System.Text.Encoding.Default.GetString(new byte[] { 0x0e, 0x0e, 0x0e });
                     }
                     else
                     {
-                        byte[] arry4 = new byte[] { 0x01, 0x01, 0x01 };
-                        writeStr = System.Text.Encoding.Default.GetString(arry4);
+                        writeStr = System.Text.Encoding.Default.GetString(new byte[] { 0x01, 0x01, 0x01 });
                     }
                     break;
                 case CmdListEnum.cmdPWD:
@@ -697,8 +689,7 @@ namespace L102_Config
                     writeStr = "BAD\r\n"; 
                     break;
                 case CmdListEnum.cmdEXT:
-                    byte[] arry11 = new byte[] { 0x1b, 0x1b, 0x1b };
-                    writeStr = System.Text.Encoding.Default.GetString(arry11);
+                    writeStr = System.Text.Encoding.Default.GetString(new byte[] { 0x1b, 0x1b, 0x1b });
                     break;
                 default:
                     writeStr = "";
@@ -721,22 +712,20 @@ namespace L102_Config
         /// </summary>
         public static Boolean IsDigits(string strText)
         {
-            Boolean bRet = false;
             int nAcs;
             if (strText.Length == 0)
             {
-                return bRet;
+                return false;
             }
             for (int i = 0; i < strText.Length; i++)
             {
                 nAcs = strText[i];
                 if (nAcs < 48 || nAcs > 57)
                 {
-                    return bRet;
+                    return false;
                 }
             }
-            bRet = true;
-            return bRet;
+            return true;
         }
         /// <summary>
         /// Accepts 0-9, A-F and a-f (ASCII 48-57, 65-70, 97-102). Returns false for an empty
@@ -744,11 +733,10 @@ namespace L102_Config
         /// </summary>
         public static Boolean IsXdigits(string strText)
         {
-            bool bRet = false;
             int nAcs;
             if (strText.Length == 0)
             {
-                return bRet;
+                return false;
             }
             for (int i = 0; i < strText.Length; i++)
             {
@@ -771,21 +759,21 @@ namespace L102_Config
         /// </summary>
         public static Boolean IsPhoneNo(string strText)
         {
-            bool Lenornot;
+            bool hasPlus;
             if (strText.Length == 0)
             {
                 return true;
             }
-            Lenornot = false;
+            hasPlus = false;
             if (strText[0] == '+')
             {
-                Lenornot = true;
+                hasPlus = true;
             }
-            if (strText.Length > (Lenornot ? 20 + 1 : 20))
+            if (strText.Length > (hasPlus ? 20 + 1 : 20))
             {
                 return false;
             }
-            for (int i = (Lenornot ? 1 : 0); i < strText.Length; i++)
+            for (int i = (hasPlus ? 1 : 0); i < strText.Length; i++)
             {
                 int nAcs = strText[i];
                 if (nAcs < 48 || nAcs > 57)
@@ -801,26 +789,26 @@ namespace L102_Config
         /// </summary>
         public static Boolean IsPhoneNoXXX(string strText)
         {
-            bool Lenornot;
+            bool hasPlus;
             if (strText.Length == 0)
             {
                 return true;
             }
-            Lenornot = false;
+            hasPlus = false;
             if (strText[0] == '+')
             {
-                Lenornot = true;
+                hasPlus = true;
             }
-            if (strText.Length > (Lenornot ? 20 + 1 : 20))
+            if (strText.Length > (hasPlus ? 20 + 1 : 20))
             {
                 return false;
             }
-            for (int i = (Lenornot ? 1 : 0); i < strText.Length; i++)
+            for (int i = (hasPlus ? 1 : 0); i < strText.Length; i++)
             {
                 int nAcs = strText[i];
                 if (nAcs < 48 || nAcs > 57)
                 {
-                    if (nAcs != (int)('x') && nAcs != (int)('X'))
+                    if (nAcs != 'x' && nAcs != 'X')
                         return false;
                 }
             }
@@ -1232,11 +1220,10 @@ namespace L102_Config
         private string GetHardWareIdFromPortName(string portName)
         {
             Guid g = new Guid();
-            string strTmp = "USB";
             try
             {
                 // DIGCF_PRESENT | DIGCF_ALLCLASSES
-                IntPtr hdi = HardWareOperation.SetupDiGetClassDevs(ref g, strTmp, System.IntPtr.Zero, 6u);
+                IntPtr hdi = HardWareOperation.SetupDiGetClassDevs(ref g, "USB", System.IntPtr.Zero, 6u);
                 if (hdi.ToInt64() == HardWareOperation.INVALID_HANDLE_VALUE)
                 {
                     throw new Exception("There is no device.");
