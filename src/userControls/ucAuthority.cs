@@ -230,7 +230,6 @@ namespace L102_Config.Src.userControls
 		{
 			// Sums the bits of the enabled, checked boxes into uppercase hex with no padding.
 			// Boxes 0 and 2 give "5". Disabled boxes always send 0.
-			string reval = "";
 			ulong bit = 0x01;
 			ulong sum = 0;
 
@@ -243,9 +242,7 @@ namespace L102_Config.Src.userControls
 				bit <<= 1;
 			}
 
-			reval += String.Format("{0:X000}", sum);
-
-			return reval;
+			return String.Format("{0:X000}", sum);
 		}
 
 		/// <summary>

@@ -51,8 +51,7 @@ namespace L102_Config.Src.userControls
 
             int desc;
             // The map page is loaded only when wininet reports a network connection.
-            bool State = InternetGetConnectedState(out desc, 0);
-            if (State)
+            if (InternetGetConnectedState(out desc, 0))
             {
                 string urlS = System.Windows.Forms.Application.StartupPath;
                 urlS += "\\" + MapName;
@@ -126,7 +125,6 @@ namespace L102_Config.Src.userControls
             ulong msk = ulong.Parse(mask, System.Globalization.NumberStyles.HexNumber);
             ulong ck = 1;
             bool check = false;
-            MethodInvoker Ivk = null;
 
             for (int i = 0; i < sz; i++)
             {
@@ -138,13 +136,10 @@ namespace L102_Config.Src.userControls
                         check = true;
                     }
 
-                    CheckBox ckb = boxlist[i];
-                    if (Ivk == null)
-                        Ivk = delegate
-                        {
-                            boxlist[i].Checked = check;
-                        };
-                    ckb.Invoke(Ivk);
+                    boxlist[i].Invoke((MethodInvoker)delegate
+                    {
+                        boxlist[i].Checked = check;
+                    });
                 }
                 ck <<= 1;
             }
@@ -156,7 +151,6 @@ namespace L102_Config.Src.userControls
         /// </summary>
         private string getMaskFromCheckBox(CheckBox[] boxlist, int sz)
         {
-            string ret = "";
             ulong ck = 1;
             ulong msk = 0;
 
@@ -171,8 +165,7 @@ namespace L102_Config.Src.userControls
                 }
                 ck <<= 1;
             }
-            ret += String.Format("{0:X000}", msk);
-            return ret;
+            return String.Format("{0:X000}", msk);
         }
 
         /// <summary>
@@ -394,17 +387,14 @@ namespace L102_Config.Src.userControls
             bool en = EditEn;
             EditEn = false;
             SetPtbVisible(selectIndex, false);
-            MethodInvoker mIvk = null;
             switch (selectIndex)
             {
                 case 0:
-                    if (mIvk == null)
-                        mIvk = delegate
-                        {
-                            ckb_enble_all.Checked = false;
-                            GeofenceCheckedAll(false);
-                        };
-                    this.Invoke(mIvk);
+                    this.Invoke((MethodInvoker)delegate
+                    {
+                        ckb_enble_all.Checked = false;
+                        GeofenceCheckedAll(false);
+                    });
                     break;
                 case 1:
                     break;
@@ -1069,19 +1059,19 @@ namespace L102_Config.Src.userControls
                             if (fence[j].Contains(cs))
                             {
                                 cs = fence[j].Substring(fence[j].IndexOf(cs) + cs.Length);
-                                String[] cS = cs.Split(';');
-                                if (i == 0 && cS.GetLength(0) < 2)
+                                String[] fields = cs.Split(';');
+                                if (i == 0 && fields.GetLength(0) < 2)
                                     return;
-                                if (i == 1 && cS.GetLength(0) < 1)
+                                if (i == 1 && fields.GetLength(0) < 1)
                                     return;
 
                                 if (info != "")
                                     info += ";";
 
                                 if (i == 0)
-                                    info += cS[0] + "@" + cS[1];
+                                    info += fields[0] + "@" + fields[1];
                                 if (i == 1)
-                                    info += cS[0];
+                                    info += fields[0];
                                 Finded = true;
                                 break;
                             }
@@ -1126,14 +1116,14 @@ namespace L102_Config.Src.userControls
                             if (fence[j].Contains(cs))
                             {
                                 cs = fence[j].Substring(fence[j].IndexOf(cs) + cs.Length);
-                                String[] cS = cs.Split(';');
-                                if (cS.GetLength(0) < 2)
+                                String[] fields = cs.Split(';');
+                                if (fields.GetLength(0) < 2)
                                     return;
 
                                 if (info != "")
                                     info += ";";
 
-                                info += cS[0] + "@" + cS[1];
+                                info += fields[0] + "@" + fields[1];
                                 Finded = true;
                                 break;
                             }
@@ -1171,14 +1161,14 @@ namespace L102_Config.Src.userControls
                         if (fence[j].Contains(cs))
                         {
                             cs = fence[j].Substring(fence[j].IndexOf(cs) + cs.Length);
-                            String[] cS = cs.Split(';');
-                            if (cS.GetLength(0) < 2)
+                            String[] fields = cs.Split(';');
+                            if (fields.GetLength(0) < 2)
                                 return;
 
                             if (info != "")
                                 info += ";";
 
-                            info += cS[0] + "@" + cS[1];
+                            info += fields[0] + "@" + fields[1];
                             Finded = true;
                             break;
                         }
@@ -1204,11 +1194,10 @@ namespace L102_Config.Src.userControls
 
         private void OemCommandEnable(GeoFenceListEnum list, bool en)
         {
-            MethodInvoker mIvk = null;
             switch (list)
             {
                 case GeoFenceListEnum.cmdGOE:
-                    grp_gence_en.Invoke(mIvk = delegate
+                    grp_gence_en.Invoke((MethodInvoker)delegate
                     {
                         grp_gence_en.Enabled = en;
                     });
