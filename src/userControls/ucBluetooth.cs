@@ -18,14 +18,6 @@ namespace L102_Config.Src.userControls
         private bool[] cmdParaChanged;              //Setting flags of commands
         private PictureBox[] ptbCmds;               //Pictures of commands
         private bool EditEn = true;                 //Allow write into devices' pictures
-        private enum BluetoothListEnum              //Command list of Bluetooth
-        {
-            cmdBTE = 0,
-            cmdBIL,
-            cmdBAU,
-            cmdBPR,
-            cmdEND,
-        }
         private BluetoothListEnum cmdList = BluetoothListEnum.cmdEND;
         private string[] BluetoothCmdList =         //Commands array of Bluetooth
         {
